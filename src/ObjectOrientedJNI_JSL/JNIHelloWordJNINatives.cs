@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using ObjectOrientedJNI;
 
 namespace ObjectOrientedJNI_JSL
@@ -10,6 +11,7 @@ namespace ObjectOrientedJNI_JSL
 	public class JNIHelloWordJNINatives
 	{
 		// Java exposed native method
+		[UnmanagedCallersOnly]
 		public static void Java_JNIHelloWord_PrintMessage__
 			(int env
 			, int obj
@@ -39,6 +41,7 @@ namespace ObjectOrientedJNI_JSL
 		} // Java_JNIHelloWord_PrintMessage__
 
 		// Java exposed native method
+		[UnmanagedCallersOnly]
 		public static int Java_JNIHelloWord_PrintMessage__I
 			(int env
 			, int obj
@@ -70,6 +73,7 @@ namespace ObjectOrientedJNI_JSL
 		} // Java_JNIHelloWord_PrintMessage__I
 
 		// Java exposed native method
+		[UnmanagedCallersOnly]
 		public static int Java_JNIHelloWord_PrintMessage__Ljava_lang_Object_2I
 			(int env
 			, int obj
@@ -105,6 +109,7 @@ namespace ObjectOrientedJNI_JSL
 		} // Java_JNIHelloWord_PrintMessage__Ljava_lang_Object_2I
 
 		// Java exposed native method
+		[UnmanagedCallersOnly]
 		public static int Java_JNIHelloWord_PrintMessage__Ljava_lang_Object_2J
 			(int env
 			, int obj
@@ -137,6 +142,7 @@ namespace ObjectOrientedJNI_JSL
 		} // Java_JNIHelloWord_PrintMessage__Ljava_lang_Object_2J
 
 		// Java exposed native method
+		[UnmanagedCallersOnly]
 		public static int Java_JNIHelloWord_PrintMessageStatic__
 			(int env
 			, int clazz
@@ -159,6 +165,7 @@ namespace ObjectOrientedJNI_JSL
 		} // Java_JNIHelloWord_PrintMessageStatic__
 
 		// Java exposed native method
+		[UnmanagedCallersOnly]
 		public static void Java_JNIHelloWord_PrintMessageStatic__I
 			(int env
 			, int clazz
@@ -182,6 +189,7 @@ namespace ObjectOrientedJNI_JSL
 		} // Java_JNIHelloWord_PrintMessageStatic__I
 
 		// Java exposed native method
+		[UnmanagedCallersOnly]
 		public static int Java_JNIHelloWord_PrintMessageStatic__Ljava_lang_String_2
 			(int env
 			, int clazz
