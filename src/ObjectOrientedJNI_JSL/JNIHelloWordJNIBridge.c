@@ -30,15 +30,16 @@ static jobject ref(int h)
 	return h ? refs[h - 1] : NULL;
 }
 
-/* Enters a call from Java and returns the .NET method of that name; the first call starts .NET. */
-static void *native(JNIEnv *e, const char *name)
+/* Enters a call from Java and finds the .NET method of that name once, into *f; the first call starts .NET. */
+static void native(JNIEnv *e, const char *name, void *f)
 {
 	char path[4096];
 	size_t size = sizeof path;
 	hostfxr_handle host;
-	void *f = NULL;
 	env = e;
 	count = 0;
+	if (*(void **)f)
+		return;
 	if (!load) {
 		Dl_info info;
 		dladdr((void *)native, &info);
@@ -53,49 +54,55 @@ static void *native(JNIEnv *e, const char *name)
 		get(host, hdt_load_assembly_and_get_function_pointer, (void **)&load);
 	}
 	snprintf(path, sizeof path, "%s/ObjectOrientedJNI_JSL.dll", dir);
-	load(path, "ObjectOrientedJNI_JSL.JNIHelloWordJNINatives, ObjectOrientedJNI_JSL", name, UNMANAGEDCALLERSONLY_METHOD, NULL, &f);
-	return f;
+	load(path, "ObjectOrientedJNI_JSL.JNIHelloWordJNINatives, ObjectOrientedJNI_JSL", name, UNMANAGEDCALLERSONLY_METHOD, NULL, f);
 }
 
 JNIEXPORT void JNICALL Java_JNIHelloWord_PrintMessage__(JNIEnv *e, jobject obj)
 {
-	void (*f)(int, int) = native(e, __func__);
+	static void (*f)(int, int);
+	native(e, __func__, &f);
 	f(0, handle(obj));
 }
 
 JNIEXPORT jint JNICALL Java_JNIHelloWord_PrintMessage__I(JNIEnv *e, jobject obj, jint p0)
 {
-	int (*f)(int, int, int) = native(e, __func__);
+	static int (*f)(int, int, int);
+	native(e, __func__, &f);
 	return f(0, handle(obj), p0);
 }
 
 JNIEXPORT jobject JNICALL Java_JNIHelloWord_PrintMessage__Ljava_lang_Object_2I(JNIEnv *e, jobject obj, jobject p0, jint p1)
 {
-	int (*f)(int, int, int, int) = native(e, __func__);
+	static int (*f)(int, int, int, int);
+	native(e, __func__, &f);
 	return ref(f(0, handle(obj), handle(p0), p1));
 }
 
 JNIEXPORT jobject JNICALL Java_JNIHelloWord_PrintMessage__Ljava_lang_Object_2J(JNIEnv *e, jobject obj, jobject p0, jlong p1)
 {
-	int (*f)(int, int, int, long long) = native(e, __func__);
+	static int (*f)(int, int, int, long long);
+	native(e, __func__, &f);
 	return ref(f(0, handle(obj), handle(p0), p1));
 }
 
 JNIEXPORT jobject JNICALL Java_JNIHelloWord_PrintMessageStatic__(JNIEnv *e, jclass clazz)
 {
-	int (*f)(int, int) = native(e, __func__);
+	static int (*f)(int, int);
+	native(e, __func__, &f);
 	return ref(f(0, handle(clazz)));
 }
 
 JNIEXPORT void JNICALL Java_JNIHelloWord_PrintMessageStatic__I(JNIEnv *e, jclass clazz, jint p0)
 {
-	void (*f)(int, int, int) = native(e, __func__);
+	static void (*f)(int, int, int);
+	native(e, __func__, &f);
 	f(0, handle(clazz), p0);
 }
 
 JNIEXPORT jint JNICALL Java_JNIHelloWord_PrintMessageStatic__Ljava_lang_String_2(JNIEnv *e, jclass clazz, jstring p0)
 {
-	int (*f)(int, int, int) = native(e, __func__);
+	static int (*f)(int, int, int);
+	native(e, __func__, &f);
 	return f(0, handle(clazz), handle(p0));
 }
 
