@@ -24,28 +24,24 @@ namespace ObjectOrientedJNI_JSL
 		public override int PrintMessage(int p0)
 		{
 			// Echoes the argument unchanged.
-			int jRetValue = p0;
-			return jRetValue;
+			return p0;
 		}
 
 		public override JObject PrintMessage(JObject p0, int p1)
 		{
 			// Returns a new JString built from the argument; the int p1 is ignored.
-			JObject jRetValue = new JString(p0);
-			return jRetValue;
+			return new JString(p0);
 		}
 
 		public override JObject PrintMessage(JObject p0, long p1)
 		{
 			// The long p1 is ignored as well; this matches the int overload.
-			JObject jRetValue = new JString(p0);
-			return jRetValue;
+			return new JString(p0);
 		}
 
 		public static JObject PrintMessageStatic()
 		{
-			JObject jRetValue = new JString("JSharp-PrintMessageStatic");
-			return jRetValue;
+			return new JString("JSharp-PrintMessageStatic");
 		}
 
 		public static void PrintMessageStatic(int p0)
@@ -59,8 +55,7 @@ namespace ObjectOrientedJNI_JSL
 			// Prints the string cast from the JString, then returns a fixed 110 whatever it
 			// printed.
 			JSystem.@out.println((string)p0);
-			int jRetValue = 110;
-			return jRetValue;
+			return 110;
 		}
 	}
 }
