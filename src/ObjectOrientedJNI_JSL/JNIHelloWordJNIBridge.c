@@ -2,6 +2,7 @@
    the method of the same name in ObjectOrientedJNI_JSL.JNIHelloWordJNINatives. */
 #define _GNU_SOURCE
 #include <dlfcn.h>
+#include <limits.h>
 #include <stdio.h>
 #include <string.h>
 #include <jni.h>
@@ -15,7 +16,7 @@ static __thread jobject refs[16];
 static __thread int count;
 
 static load_assembly_and_get_function_pointer_fn load;
-static char dir[4096];
+static char dir[PATH_MAX];
 
 static int handle(jobject o)
 {
@@ -33,7 +34,7 @@ static jobject ref(int h)
 /* Enters a call from Java and finds the .NET method of that name once, into *f; the first call starts .NET. */
 static void native(JNIEnv *e, const char *name, void *f)
 {
-	char path[4096];
+	char path[PATH_MAX];
 	size_t size = sizeof path;
 	hostfxr_handle host;
 	env = e;
