@@ -1,4 +1,4 @@
-// Stand-in for the J# class library's java.lang.System, which no registry serves: only System.@out.println.
+// Stand-in for the J# class library's java.lang.System, which no registry serves: only System.@out.
 namespace java.lang
 {
     /// <summary>
@@ -7,19 +7,5 @@ namespace java.lang
 	public class System
 	{
 		public static java.io.PrintStream @out = new java.io.PrintStream();
-	}
-}
-
-namespace java.io
-{
-    /// <summary>
-    /// java.io.PrintStream, writing to standard output.
-    /// </summary>
-	public class PrintStream
-	{
-		public void println(string s)
-		{
-			global::System.Console.WriteLine(s);
-		}
 	}
 }
